@@ -1,0 +1,29 @@
+using System;
+using System.Windows.Forms;
+
+namespace MagicTools
+{
+    public partial class DBEditFrm : Form
+    {
+        public DBEditFrm()
+        {
+            InitializeComponent();
+            this.FormClosing += new FormClosingEventHandler(DBEditFrm_FormClosing);
+        }
+
+        /// <summary>
+        /// Pushes every pending grid edit in the Coordinate table back to the database whenever the
+        /// form closes.
+        /// </summary>
+        void DBEditFrm_FormClosing(object sender, FormClosingEventArgs e)
+        {
+            this.coordinateTableAdapter.Update(oremagicheDataSet.Coordinate);  
+        }
+
+        private void DBEditFrm_Load(object sender, EventArgs e)
+        {
+            this.coordinateTableAdapter.Fill(oremagicheDataSet.Coordinate);
+        }
+
+    }
+}
