@@ -8,6 +8,8 @@ namespace MagicTools
         public DBEditFrm()
         {
             InitializeComponent();
+            // Letto prima che la griglia si leghi alla tabella: sotto Mono non vedrebbe le righe lette dopo
+            this.coordinateTableAdapter.Fill(oremagicheDataSet.Coordinate);
             this.FormClosing += new FormClosingEventHandler(DBEditFrm_FormClosing);
         }
 
@@ -22,7 +24,6 @@ namespace MagicTools
 
         private void DBEditFrm_Load(object sender, EventArgs e)
         {
-            this.coordinateTableAdapter.Fill(oremagicheDataSet.Coordinate);
         }
 
     }
