@@ -61,10 +61,10 @@ namespace MagicTools
 
         private void Scrivi(string testo, Color colore)
         {
-            RisultatoRtb.SelectionStart = RisultatoRtb.TextLength;
-            RisultatoRtb.SelectionLength = 0;
+            int inizio = RisultatoRtb.TextLength;
+            RisultatoRtb.AppendText(testo);
+            RisultatoRtb.Select(inizio, testo.Length);
             RisultatoRtb.SelectionColor = colore;
-            RisultatoRtb.SelectedText = testo;
         }
 
         private string Ora(DateTime utc)
