@@ -19,6 +19,8 @@ namespace MagicTools
         /// </summary>
         void DBEditFrm_FormClosing(object sender, FormClosingEventArgs e)
         {
+            // La riga che si sta scrivendo entra nella tabella prima del salvataggio
+            this.coordinateBindingSource.EndEdit();
             this.coordinateTableAdapter.Update(oremagicheDataSet.Coordinate);  
         }
 
