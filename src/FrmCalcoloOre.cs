@@ -109,8 +109,6 @@ namespace MagicTools
                 return;
             }
             DataRowView luogo = (DataRowView)LuoghiCmb.SelectedItem;
-            if (luogo == null)
-                return;
 
             // Sud e ovest sono negativi; l'altitudine abbassa l'orizzonte
             double lat = Tools.DaGMSaDBL((int)luogo["LatDrg"], (int)luogo["LatMin"], (int)luogo["LatSec"]);
@@ -140,8 +138,6 @@ namespace MagicTools
                 DateTime alba = Calcolo.Alba(g, lat, lon, altitudine);
                 DateTime tramonto = Calcolo.Tramonto(g, lat, lon, altitudine);
                 DateTime albaDopo = Calcolo.Alba(g.AddDays(1), lat, lon, altitudine);
-                if (alba == DateTime.MinValue || tramonto == DateTime.MinValue || albaDopo == DateTime.MinValue)
-                    continue;
                 double oraGiorno = (tramonto - alba).TotalHours / 12;
                 double oraNotte = (albaDopo - tramonto).TotalHours / 12;
 
