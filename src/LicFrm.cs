@@ -90,7 +90,12 @@ namespace MagicTools
             {
                 this.KBaTxt.SelectAll();
                 this.KBaTxt.Copy();
-                Process.Start("mailto:registration@magictools.example"+ "?subject=Magic Tools Registration");
+                string indirizzo = "mailto:registration@magictools.example"+ "?subject=Magic Tools Registration";
+                // Mono (since 6.6) no longer hands addresses to xdg-open, so it is started here; the subject has spaces
+                if (Environment.OSVersion.Platform == PlatformID.Unix)
+                    Process.Start("xdg-open", "\"" + indirizzo + "\"");
+                else
+                    Process.Start(indirizzo);
             }
             else
                 MessageBox.Show(ris.GetString("kvuota"));
