@@ -21,6 +21,8 @@ namespace MagicTools
         {
             ris = new System.Resources.ResourceManager("MagicTools.Local", this.GetType().Assembly);
             this.coordinateTableAdapter.Fill(oremagicheDataSet.Coordinate);
+            // Sotto Mono la combo legata perde il luogo corrente quando la tabella si riempie dopo il legame
+            LuoghiCmb.SelectedIndex = coordinateBindingSource.Position;
 
             // Sequenza e' il DayOfWeek del giorno, il numero dei PianetiNumerati, l'AspettiNumerati
             Riempi(GiorniClb, Tools.CreaGiorniPerCombo(ris));
@@ -52,6 +54,7 @@ namespace MagicTools
             DBEditFrm F = new DBEditFrm();
             F.ShowDialog(this);
             this.coordinateTableAdapter.Fill(oremagicheDataSet.Coordinate);
+            LuoghiCmb.SelectedIndex = coordinateBindingSource.Position;
         }
 
         private void SoloSolareChk_CheckedChanged(object sender, EventArgs e)

@@ -20,6 +20,8 @@ namespace MagicTools.Tests
             Thread.CurrentThread.CurrentUICulture = CultureInfo.InvariantCulture;
             oremagicheDataSet ds = new oremagicheDataSet();
             ds.Coordinate.Rows.Add("Roma", 41, 54, 0, "N", 12, 29, 0, "E", 0);
+            // Con due luoghi la combo di Mono non ne mostrava nessuno: il calcolo usa quello che mostra
+            ds.Coordinate.Rows.Add("Sydney", 33, 52, 0, "S", 151, 12, 0, "E", 10);
             new CoordinateTableAdapter().Update(ds.Coordinate);
         }
 
@@ -35,7 +37,6 @@ namespace MagicTools.Tests
             using (FrmCalcoloOre f = new FrmCalcoloOre())
             {
                 f.Show();
-                Aiuto.Trova<ComboBox>(f, "LuoghiCmb").SelectedIndex = 0;
                 Aiuto.Trova<DateTimePicker>(f, "DalDtp").Value = giorno;
                 Aiuto.Trova<DateTimePicker>(f, "AlDtp").Value = giorno;
                 Aiuto.Trova<ComboBox>(f, "PianetaCmb").SelectedValue = pianeta;
