@@ -71,8 +71,7 @@ namespace MagicTools.oremagicheDataSetTableAdapters {
         }
 
         public int Update(oremagicheDataSet.CoordinateDataTable dataTable) {
-            // Una riga nuova senza nome del luogo non si può salvare (la griglia di Mono ne aggiunge una
-            // vuota al primo clic sulla riga nuova)
+            // Una riga nuova senza nome del luogo non si può salvare (DBEditFrm ne tiene una vuota in fondo)
             foreach (DataRow r in dataTable.Select("Luogo IS NULL", "", DataViewRowState.Added))
                 r.Delete();
             using (SqliteDataAdapter da = Adattatore())
