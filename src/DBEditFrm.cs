@@ -41,7 +41,8 @@ namespace MagicTools
         /// </summary>
         void DBEditFrm_FormClosing(object sender, FormClosingEventArgs e)
         {
-            // La riga che si sta scrivendo entra nella tabella prima del salvataggio
+            // La cella e la riga che si stanno scrivendo entrano nella tabella prima del salvataggio
+            this.dataGridView1.EndEdit();
             this.coordinateBindingSource.EndEdit();
             this.coordinateTableAdapter.Update(oremagicheDataSet.Coordinate);  
         }

@@ -59,6 +59,22 @@ namespace MagicTools.Tests
         }
 
         [Fact]
+        public void DBEditFrm_LaCellaInScritturaSiSalvaAllaChiusura()
+        {
+            Modifica((t, g) => t.Rows.Add("Roma", 41, 54, 0, "N", 12, 29, 0, "E", 20));
+            // Si chiude la form mentre si scrive ancora l'altitudine di Roma
+            Modifica((t, g) =>
+            {
+                g.CurrentCell = g.Rows[0].Cells["altitudineDataGridViewTextBoxColumn"];
+                g.BeginEdit(true);
+                g.EditingControl.Text = "50";
+            });
+            oremagicheDataSet.CoordinateDataTable letti = new oremagicheDataSet().Coordinate;
+            new CoordinateTableAdapter().Fill(letti);
+            Assert.Equal(50, letti.Rows[0]["Altitudine"]);
+        }
+
+        [Fact]
         public void DBEditFrm_ModificheECancellazioniArrivanoAlDatabase()
         {
             Modifica((t, g) =>
