@@ -36,6 +36,7 @@ namespace MagicTools
         {
             AboutBoxFrm F = new AboutBoxFrm();
             F.ShowDialog(this);
+            F.Dispose();
         }
 
         public bool FlagOre
@@ -70,6 +71,7 @@ namespace MagicTools
         {
             PropietaFrm F = new PropietaFrm();
             F.ShowDialog(this);
+            F.Dispose();
             // Rereads the saved settings into this form's own Settings instance.
             Impostazioni.Reload();
         }
