@@ -247,15 +247,13 @@ namespace MagicTools {
 
         // COMUNICA QUALE SEGNO E DI QUANTI GRADI E' SOLTANTO DI UN SEGNO
         // ==============================================================
-        public static Posizione QualeSegno(double v1) {
+        public static Posizione QualeSegno(double v) {
             // The input is expected in the range 0 to 360. Each 30° band maps to one SequenzaSegni
             // index. For example, 245.5 gives index 8 with Gradi 5.5.
             glifi gl=new glifi();
             Posizione xr;
             xr.Segno="";
             xr.Gradi=0;
-
-            double v=v1;
 
             // Any negative value also lands here and yields a negative Gradi.
             if (v<30) { 
