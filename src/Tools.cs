@@ -58,30 +58,30 @@ namespace MagicTools {
             DSTools NewRc = new DSTools();
             DSTools.TabellaComboRow Rc;
 
-            // Sequenza is the aspect index, numbered 0 to 4 in the order added.
+            // Sequenza is the aspect's AspettiNumerati value, 0 to 4 in the order added.
             Rc = (DSTools.TabellaComboRow)NewRc.TabellaCombo.NewRow();
             Rc.Descrizione = ris.GetString("congiunzione");
-            Rc.Sequenza = 0;
+            Rc.Sequenza = (int)glifi.AspettiNumerati.Congiunzione;
             NewRc.TabellaCombo.Rows.Add(Rc);
 
             Rc = (DSTools.TabellaComboRow)NewRc.TabellaCombo.NewRow();
             Rc.Descrizione = ris.GetString("opposizione");
-            Rc.Sequenza = 1;
+            Rc.Sequenza = (int)glifi.AspettiNumerati.Opposizione;
             NewRc.TabellaCombo.Rows.Add(Rc);
 
             Rc = (DSTools.TabellaComboRow)NewRc.TabellaCombo.NewRow();
             Rc.Descrizione = ris.GetString("trigono");
-            Rc.Sequenza = 2;
+            Rc.Sequenza = (int)glifi.AspettiNumerati.Trigono;
             NewRc.TabellaCombo.Rows.Add(Rc);
 
             Rc = (DSTools.TabellaComboRow)NewRc.TabellaCombo.NewRow();
             Rc.Descrizione = ris.GetString("quadrato");
-            Rc.Sequenza = 3;
+            Rc.Sequenza = (int)glifi.AspettiNumerati.Quadrato;
             NewRc.TabellaCombo.Rows.Add(Rc);
 
             Rc = (DSTools.TabellaComboRow)NewRc.TabellaCombo.NewRow();
             Rc.Descrizione = ris.GetString("sestile");
-            Rc.Sequenza = 4;
+            Rc.Sequenza = (int)glifi.AspettiNumerati.Sestile;
             NewRc.TabellaCombo.Rows.Add(Rc);
 
             return (NewRc.TabellaCombo);
@@ -99,37 +99,37 @@ namespace MagicTools {
             // still added last so the list starts on Monday.
             Rc = (DSTools.TabellaComboRow)NewRc.TabellaCombo.NewRow();
             Rc.Descrizione = ris.GetString("lunedi");
-            Rc.Sequenza = 1;
+            Rc.Sequenza = (int)DayOfWeek.Monday;
             NewRc.TabellaCombo.Rows.Add(Rc);
 
             Rc = (DSTools.TabellaComboRow)NewRc.TabellaCombo.NewRow();
             Rc.Descrizione = ris.GetString("martedi");
-            Rc.Sequenza = 2;
+            Rc.Sequenza = (int)DayOfWeek.Tuesday;
             NewRc.TabellaCombo.Rows.Add(Rc);
 
             Rc = (DSTools.TabellaComboRow)NewRc.TabellaCombo.NewRow();
             Rc.Descrizione = ris.GetString("mercoledi");
-            Rc.Sequenza = 3;
+            Rc.Sequenza = (int)DayOfWeek.Wednesday;
             NewRc.TabellaCombo.Rows.Add(Rc);
 
             Rc = (DSTools.TabellaComboRow)NewRc.TabellaCombo.NewRow();
             Rc.Descrizione = ris.GetString("giovedi");
-            Rc.Sequenza = 4;
+            Rc.Sequenza = (int)DayOfWeek.Thursday;
             NewRc.TabellaCombo.Rows.Add(Rc);
 
             Rc = (DSTools.TabellaComboRow)NewRc.TabellaCombo.NewRow();
             Rc.Descrizione = ris.GetString("venerdi");
-            Rc.Sequenza = 5;
+            Rc.Sequenza = (int)DayOfWeek.Friday;
             NewRc.TabellaCombo.Rows.Add(Rc);
 
             Rc = (DSTools.TabellaComboRow)NewRc.TabellaCombo.NewRow();
             Rc.Descrizione = ris.GetString("sabato");
-            Rc.Sequenza = 6;
+            Rc.Sequenza = (int)DayOfWeek.Saturday;
             NewRc.TabellaCombo.Rows.Add(Rc);
 
             Rc = (DSTools.TabellaComboRow)NewRc.TabellaCombo.NewRow();
             Rc.Descrizione = ris.GetString("domenica");
-            Rc.Sequenza = 0;
+            Rc.Sequenza = (int)DayOfWeek.Sunday;
             NewRc.TabellaCombo.Rows.Add(Rc);
         
             return (NewRc.TabellaCombo);
@@ -143,57 +143,57 @@ namespace MagicTools {
             DSTools NewRc = new DSTools();
             DSTools.TabellaComboRow Rc;
 
-            // Sequenza runs 0 to 9 in this order, which is not the display order of any fixed
-            // astronomical series, so keep the numbers paired with these names.
+            // Sequenza is the planet's PianetiNumerati value, 0 to 9 in this order, the one that
+            // glifi's planet sequences follow.
             Rc = (DSTools.TabellaComboRow)NewRc.TabellaCombo.NewRow();
             Rc.Descrizione = ris.GetString("sole");
-            Rc.Sequenza = 0;
+            Rc.Sequenza = (int)glifi.PianetiNumerati.Sole;
             NewRc.TabellaCombo.Rows.Add(Rc);
 
             Rc = (DSTools.TabellaComboRow)NewRc.TabellaCombo.NewRow();
             Rc.Descrizione = ris.GetString("venere");
-            Rc.Sequenza = 1;
+            Rc.Sequenza = (int)glifi.PianetiNumerati.Venere;
             NewRc.TabellaCombo.Rows.Add(Rc);
 
             Rc = (DSTools.TabellaComboRow)NewRc.TabellaCombo.NewRow();
             Rc.Descrizione = ris.GetString("mercurio");
-            Rc.Sequenza = 2;
+            Rc.Sequenza = (int)glifi.PianetiNumerati.Mercurio;
             NewRc.TabellaCombo.Rows.Add(Rc);
 
             Rc = (DSTools.TabellaComboRow)NewRc.TabellaCombo.NewRow();
             Rc.Descrizione = ris.GetString("luna");
-            Rc.Sequenza = 3;
+            Rc.Sequenza = (int)glifi.PianetiNumerati.Luna;
             NewRc.TabellaCombo.Rows.Add(Rc);
 
             Rc = (DSTools.TabellaComboRow)NewRc.TabellaCombo.NewRow();
             Rc.Descrizione = ris.GetString("saturno");
-            Rc.Sequenza = 4;
+            Rc.Sequenza = (int)glifi.PianetiNumerati.Saturno;
             NewRc.TabellaCombo.Rows.Add(Rc);
 
 
             Rc = (DSTools.TabellaComboRow)NewRc.TabellaCombo.NewRow();
             Rc.Descrizione = ris.GetString("giove");
-            Rc.Sequenza = 5;
+            Rc.Sequenza = (int)glifi.PianetiNumerati.Giove;
             NewRc.TabellaCombo.Rows.Add(Rc);
 
             Rc = (DSTools.TabellaComboRow)NewRc.TabellaCombo.NewRow();
             Rc.Descrizione = ris.GetString("marte");
-            Rc.Sequenza = 6;
+            Rc.Sequenza = (int)glifi.PianetiNumerati.Marte;
             NewRc.TabellaCombo.Rows.Add(Rc);
 
             Rc = (DSTools.TabellaComboRow)NewRc.TabellaCombo.NewRow();
             Rc.Descrizione = ris.GetString("urano");
-            Rc.Sequenza = 7;
+            Rc.Sequenza = (int)glifi.PianetiNumerati.Urano;
             NewRc.TabellaCombo.Rows.Add(Rc);
 
             Rc = (DSTools.TabellaComboRow)NewRc.TabellaCombo.NewRow();
             Rc.Descrizione = ris.GetString("nettuno");
-            Rc.Sequenza = 8;
+            Rc.Sequenza = (int)glifi.PianetiNumerati.Nettuno;
             NewRc.TabellaCombo.Rows.Add(Rc);
 
             Rc = (DSTools.TabellaComboRow)NewRc.TabellaCombo.NewRow();
             Rc.Descrizione = ris.GetString("plutone");
-            Rc.Sequenza = 9;
+            Rc.Sequenza = (int)glifi.PianetiNumerati.Plutone;
             NewRc.TabellaCombo.Rows.Add(Rc);
 
             return (NewRc.TabellaCombo);
