@@ -58,7 +58,7 @@ namespace MagicTools
         /// Indexed by PianetiNumerati: each slot holds the glyph of the planet with that enum
         /// value, so index 1 is Venere's glyph, not Luna's. Reordering either breaks the pairing.
         /// </summary>
-        public string[] SequenzaPianeti = {"☌", "☏", "☎", "☍", "☒", "☑", "☐", "☓", "☔", "☕"};
+        public string[] SequenzaPianeti = { Sole, Venere, Mercurio, Luna, Saturno, Giove, Marte, Urano, Nettuno, Plutone };
 
         public enum PianetiNumerati {
             Sole = 0,
@@ -86,16 +86,17 @@ namespace MagicTools
         public string[] StringheAspetti = { "congiunzione", "opposizione", "trigono", "quadrato", "sestile" };
 
         /// <summary>
-        /// Values are PianetiNumerati indices. Index 0 holds 0 (Sole), index 1 holds 3 (Luna),
-        /// index 2 holds 6 (Marte), so each index is a day position.
+        /// The planet of each day, indexed by DayOfWeek: index 0, Sunday, holds Sole, index 1 Luna,
+        /// index 2 Marte.
         /// </summary>
-        public int[] SequenzaGiorni = { 0, 3, 6, 2, 5, 1, 4 };
+        public int[] SequenzaGiorni = { (int)PianetiNumerati.Sole, (int)PianetiNumerati.Luna, (int)PianetiNumerati.Marte,
+            (int)PianetiNumerati.Mercurio, (int)PianetiNumerati.Giove, (int)PianetiNumerati.Venere, (int)PianetiNumerati.Saturno };
 
         /// <summary>
         /// Twelve sign glyphs starting from Ariete; index 5 is Vergine, whose glyph lies outside
         /// the run the other signs use.
         /// </summary>
-        public string[] SequenzaSegni = { "☀", "☁", "☂", "☃", "☄", "★", "☆", "☇", "☈", "☉", "☊", "☋" };
+        public string[] SequenzaSegni = { Ariete, Toro, Gemelli, Cancro, Leone, Vergine, Bilancia, Scorpione, Sagittario, Capricorno, Acquario, Pesci };
 
         
     }
