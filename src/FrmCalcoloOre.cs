@@ -68,6 +68,7 @@ namespace MagicTools
             RisultatoRtb.AppendText(testo);
             RisultatoRtb.Select(inizio, testo.Length);
             RisultatoRtb.SelectionColor = colore;
+            RisultatoRtb.Select(RisultatoRtb.TextLength, 0);
         }
 
         private string Ora(DateTime utc)

@@ -83,16 +83,20 @@ namespace MagicTools.Tests
             Properties.Settings s = new Properties.Settings();
             foreach (var caso in new[] { Tuple.Create(2, s.ColorePosizioniOk), Tuple.Create(3, s.ColorePosizioniKo) })
             {
-                Color colore = Color.Empty;
+                Color colore = Color.Empty, pianetaOra = Color.Empty;
                 string r = Calcola(new DateTime(2000, 1, 1), 4, 5, 0, false, 0, caso.Item1, 4, rtb =>
                 {
                     rtb.Select(rtb.Text.IndexOf("☌ Sole ☉") + 2, 4);
                     colore = rtb.SelectionColor;
+                    // Il pianeta dell'ora, tra l'inizio dell'ora e le posizioni
+                    rtb.Select(rtb.Text.IndexOf(" ☒ Saturno  ") + 2, 4);
+                    pianetaOra = rtb.SelectionColor;
                 });
                 string prima = r.Split('\n').First(l => l.StartsWith("Nell'ora 1 del giorno"));
                 Assert.Contains("☌ Sole ☉ 10° ", prima);
                 Assert.Contains(" Con ☒ Saturno ☁ 10° ", prima);
                 Assert.Equal(caso.Item2.ToArgb(), colore.ToArgb());
+                Assert.Equal(s.ColoreTestoPianeti.ToArgb(), pianetaOra.ToArgb());
             }
         }
 
